@@ -816,6 +816,7 @@ namespace BMI_Rechner {
 		private void Button8_Click(object sender, System.EventArgs e) {
 			Form2 form = new Form2();
 			form.ShowDialog();
+			form.Dispose();
 		}
 	}
 }
